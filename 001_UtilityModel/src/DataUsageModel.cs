@@ -42,9 +42,7 @@ namespace Utility.Model
             this.SentWiFi = 0;
             this.ReceivedWiFi = 0;
             this.SentMobile = 0;
-            // This line assigns ReceivedWiFi a second time, so ReceivedMobile keeps its default of
-            // zero.
-            this.ReceivedWiFi = 0;
+            this.ReceivedMobile = 0;
         }
 
         /// <summary>
