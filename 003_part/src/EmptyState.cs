@@ -1,6 +1,6 @@
 using System.Security;
 using Utility;
-using Utility.Models;
+using Utility.Model;
 
 using Utility.Payload;
 using LoggerdotNET;
