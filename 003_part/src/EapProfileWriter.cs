@@ -35,15 +35,18 @@ public sealed class EapProfileWriter
                 rv = Utility.Common.Win32.WlanSetProfileEapXmlUserData(pReserved, interfaceGuid, profileName,
                   Utility.Enums.SetEapUserDataMode.EAP_ACTION_SET_CREDENTIALS,
                   StrEAPConfigXmlData, IntPtr.Zero);
-
-                // After creating the profile, close the handle created at the starting of the method
-                Utility.Common.Win32.WlanCloseHandle(pReserved, IntPtr.Zero);
             }
         }
         catch (Exception ex)
         {
             // Errors are logged, not rethrown, so callers see only -1 or the set call's status.
             Logger.LogException(ex);
+        }
+        finally
+        {
+            // Close the handle created at the starting of the method, also when a step above threw
+            if (pReserved != IntPtr.Zero)
+                Utility.Common.Win32.WlanCloseHandle(pReserved, IntPtr.Zero);
         }
         return rv;
     }
