@@ -13,28 +13,28 @@ public sealed class EapProfileWriter
     public static int ApplyEapProfile(System.Guid interfaceGuid, string profileName, string userName, string password)
     {
         int rv = -1; // Default to '-1' = failure
-        uint hClientHandle = 0;
-        IntPtr pReserved = IntPtr.Zero;
+        uint negotiatedVersion = 0;
+        IntPtr clientHandle = IntPtr.Zero;
 
         try
         {
-            Utility.Common.Win32.WlanOpenHandle(2, IntPtr.Zero, out hClientHandle, out pReserved);
+            Utility.Common.Win32.WlanOpenHandle(2, IntPtr.Zero, out negotiatedVersion, out clientHandle);
 
             // When the open call leaves this value at zero, nothing is written and the method
             // returns -1.
-            if (pReserved != IntPtr.Zero)
+            if (clientHandle != IntPtr.Zero)
             {
 
                 // The user name and password are put into the EAP XML, which is then applied to
                 // the named profile on this interface.
-                string StrEAPConfigXmlData = Utility.Payload.PayloadHelper.GetEAPXml(profileName, userName, password);
+                string eapXmlUserData = Utility.Payload.PayloadHelper.GetEAPXml(profileName, userName, password);
 
                 //
                 // Set up EAP credentials for the created SSID
                 //
-                rv = Utility.Common.Win32.WlanSetProfileEapXmlUserData(pReserved, interfaceGuid, profileName,
+                rv = Utility.Common.Win32.WlanSetProfileEapXmlUserData(clientHandle, interfaceGuid, profileName,
                   Utility.Enums.SetEapUserDataMode.EAP_ACTION_SET_CREDENTIALS,
-                  StrEAPConfigXmlData, IntPtr.Zero);
+                  eapXmlUserData, IntPtr.Zero);
             }
         }
         catch (Exception ex)
@@ -45,8 +45,8 @@ public sealed class EapProfileWriter
         finally
         {
             // Close the handle created at the starting of the method, also when a step above threw
-            if (pReserved != IntPtr.Zero)
-                Utility.Common.Win32.WlanCloseHandle(pReserved, IntPtr.Zero);
+            if (clientHandle != IntPtr.Zero)
+                Utility.Common.Win32.WlanCloseHandle(clientHandle, IntPtr.Zero);
         }
         return rv;
     }
