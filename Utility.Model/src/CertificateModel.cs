@@ -19,7 +19,7 @@ namespace Utility.Model
         /// </summary>
         private string password;
         private string credentialType;
-        private bool scepOverrride;
+        private bool scepOverride;
         private string caServerAddress;
         private string certificateTemplateName;
         private string containerWildcard;
@@ -69,8 +69,8 @@ namespace Utility.Model
         /// </summary>
         public bool SCEPOverride
         {
-            get { return scepOverrride; }
-            set { scepOverrride = value; }
+            get { return scepOverride; }
+            set { scepOverride = value; }
         }
         public string AddressCaServer
         {

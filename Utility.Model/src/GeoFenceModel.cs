@@ -47,10 +47,9 @@ namespace Utility.Model
             set { fenceJobOutDeployDelay = value; }
         }
         /// <summary>
-        /// The backing field and property differ only in letter case, so a rename must keep both in
-        /// step.
+        /// The backing field of the lower-case jobAppliedType property.
         /// </summary>
-        private JobAppliedType jobAppliedTYpe;
+        private JobAppliedType _jobAppliedType;
         /// <summary>
         /// Lower-case property name is part of the public surface; renaming it changes any
         /// serialized or bound name.
@@ -59,9 +58,9 @@ namespace Utility.Model
         {
             get
             {
-                return jobAppliedTYpe;
+                return _jobAppliedType;
             }
-            set { jobAppliedTYpe = value; }
+            set { _jobAppliedType = value; }
         }
        
     }
